@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.StaffManagement.StaffManage;
+
+public enum AuditState
+{
+}
