@@ -27,6 +27,19 @@ public interface ISettingDefinitionContext
     void Add(SettingDefinition definition);
 }
 
+/// <summary>
+/// The host's part: holds the definitions that the providers add, by name.
+/// </summary>
+public class SettingDefinitionContext : ISettingDefinitionContext
+{
+    public Dictionary<string, SettingDefinition> Settings { get; } = new();
+
+    public void Add(SettingDefinition definition)
+    {
+        Settings[definition.Name] = definition;
+    }
+}
+
 public interface ISettingDefinitionProvider
 {
     void Define(ISettingDefinitionContext context);

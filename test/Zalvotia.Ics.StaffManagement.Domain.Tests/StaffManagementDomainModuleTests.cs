@@ -4,6 +4,7 @@ using Volo.Abp;
 using Volo.Abp.Domain;
 using Volo.Abp.Settings;
 using Xunit;
+using Zalvotia.Ics.StaffManagement.Localization;
 using Zalvotia.Ics.StaffManagement.Settings;
 
 namespace Zalvotia.Ics.StaffManagement;
@@ -21,5 +22,29 @@ public class StaffManagementDomainModuleTests
         Assert.Contains(typeof(StaffManagementDomainSharedModule), moduleTypes);
         Assert.Contains(application.ServiceProvider.GetServices<ISettingDefinitionProvider>(),
             provider => provider is StaffManagementSettingDefinitionProvider);
+    }
+
+    [Fact]
+    public void Registered_Provider_Defines_Hidden_Settings_With_Defaults_And_Display_Names()
+    {
+        using var application = AbpApplicationFactory.Create<StaffManagementDomainModule>();
+        application.Initialize();
+        var context = new SettingDefinitionContext();
+        foreach (var provider in application.ServiceProvider.GetServices<ISettingDefinitionProvider>())
+        {
+            provider.Define(context);
+        }
+
+        AssertSetting(context, "StaffManagement.MobileUrl", "https://localhost:44332/h5/index.html#");
+        AssertSetting(context, "StaffManagement.SoftName", "示例智慧工地");
+    }
+
+    private static void AssertSetting(SettingDefinitionContext context, string name, string defaultValue)
+    {
+        var setting = context.Settings[name];
+        Assert.Equal(defaultValue, setting.DefaultValue);
+        Assert.False(setting.IsVisibleToClients);
+        Assert.Equal(typeof(StaffManagementResource), setting.DisplayName!.ResourceType);
+        Assert.Equal("DisplayName:" + name, setting.DisplayName.Name);
     }
 }
