@@ -1,9 +1,13 @@
 // The host application's part: starts the staff-management module and uses what it offers.
 using System;
+using System.Collections.Generic;
+using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
 using Volo.Abp.Settings;
 using Zalvotia.Ics.StaffManagement;
+using Zalvotia.Ics.StaffManagement.FileManage;
+using Zalvotia.Ics.StaffManagement.StaffManage;
 
 using var application = AbpApplicationFactory.Create<StaffManagementDomainModule>();
 application.Initialize();
@@ -26,3 +30,28 @@ foreach (var setting in settings.Settings.Values)
                       $"display name: {setting.DisplayName!.ResourceType.Name} {setting.DisplayName.Name})");
 }
 
+var staff = new StaffInfo();
+staff.SetCardNoImgs(new List<CardNoImg>
+{
+    new() { Name = "card-front.jpg", Url = "/files/card-front.jpg" },
+    new() { Name = "card-back.jpg", Url = "/files/card-back.jpg" }
+});
+staff.SetStaffImgInfo(new FileInfoModel { Name = "photo.jpg", Url = "/files/photo.jpg" });
+
+// The extra properties go through JSON as a database column holds them, and come back as JsonElement.
+var column = JsonSerializer.Serialize(staff.ExtraProperties);
+var loaded = new StaffInfo();
+foreach (var property in JsonSerializer.Deserialize<Dictionary<string, object?>>(column)!)
+{
+    loaded.ExtraProperties[property.Key] = property.Value;
+}
+Console.WriteLine($"Extra properties stored: {column}");
+Console.WriteLine("After the JSON trip:");
+foreach (var image in loaded.GetCardNoImgs())
+{
+    Console.WriteLine($"  card image {image.Name} at {image.Url}");
+}
+var photo = loaded.GetStaffImgInfo();
+Console.WriteLine($"  photo {photo.Name} at {photo.Url}");
+var empty = new StaffInfo();
+Console.WriteLine($"Nothing stored: {empty.GetCardNoImgs().Count} card images, photo is null: {empty.GetStaffImgInfo() == null}");
