@@ -1,6 +1,7 @@
 // The host application's part: starts the staff-management module and uses what it offers.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
@@ -55,3 +56,34 @@ var photo = loaded.GetStaffImgInfo();
 Console.WriteLine($"  photo {photo.Name} at {photo.Url}");
 var empty = new StaffInfo();
 Console.WriteLine($"Nothing stored: {empty.GetCardNoImgs().Count} card images, photo is null: {empty.GetStaffImgInfo() == null}");
+
+Validate("Complete staff record", NewStaffRecord());
+var incomplete = NewStaffRecord();
+incomplete.CardNo = "11010119900307001";
+incomplete.InTime = null;
+Validate("Card number of 17 characters, no entry time", incomplete);
+
+static StaffInfo NewStaffRecord() => new()
+{
+    Name = "Zhang Wei",
+    Code = "S001",
+    StaffCategoryId = Guid.NewGuid(),
+    PostId = Guid.NewGuid(),
+    DepartmentInfoId = Guid.NewGuid(),
+    CardNo = "110101199003070012",
+    InTime = new DateTime(2026, 3, 1),
+    Nation = "Han",
+    Health = "Good",
+    Pmh = "None"
+};
+
+static void Validate(string title, StaffInfo record)
+{
+    var results = new List<ValidationResult>();
+    var valid = Validator.TryValidateObject(record, new ValidationContext(record), results, validateAllProperties: true);
+    Console.WriteLine($"{title}: {(valid ? "valid" : "invalid")}");
+    foreach (var result in results)
+    {
+        Console.WriteLine($"  {string.Join(", ", result.MemberNames)}: {result.ErrorMessage}");
+    }
+}
