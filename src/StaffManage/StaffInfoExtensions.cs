@@ -24,7 +24,7 @@ public static class StaffInfoExtensions
         // reparsed into the typed list here.
         if (result.GetType() == typeof(JsonElement))
         {
-            return (List<CardNoImg>)JsonConvert.DeserializeObject<List<CardNoImg>>(result.ToString());
+            return JsonConvert.DeserializeObject<List<CardNoImg>>(result.ToString());
         }
         // Otherwise the value is still the object set in this process and is cast directly.
         return (List<CardNoImg>)result;
@@ -51,7 +51,7 @@ public static class StaffInfoExtensions
         }
         if (result.GetType() == typeof(JsonElement))
         {
-            return (FileInfoModel)JsonConvert.DeserializeObject<FileInfoModel>(result.ToString());
+            return JsonConvert.DeserializeObject<FileInfoModel>(result.ToString());
         }
         return (FileInfoModel)result;
     }
