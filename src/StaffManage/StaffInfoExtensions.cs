@@ -29,9 +29,9 @@ public static class StaffInfoExtensions
         // Otherwise the value is still the object set in this process and is cast directly.
         return (List<CardNoImg>)result;
     }
-    public static void SetCardNoImgs(this StaffInfo entity, List<CardNoImg> operUsers)
+    public static void SetCardNoImgs(this StaffInfo entity, List<CardNoImg> cardNoImgs)
     {
-        entity.SetProperty(CardNoImgsPropertyName, operUsers);
+        entity.SetProperty(CardNoImgsPropertyName, cardNoImgs);
     }
 
 
